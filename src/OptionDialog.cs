@@ -136,9 +136,6 @@ namespace AME {
         public OptionDialog () {
             InitializeComponent ();
 
-            // Apply starts disabled; the change handlers below enable it again.
-            buttonApply.Enabled = false;
-
             checkAutoBoot.Checked = Properties.Settings.Default.MyAutoBoot;
             checkDispSplashForm.Checked = Properties.Settings.Default.MyDispSplashForm;
             checkAutoNumLockON.Checked = Properties.Settings.Default.MyAutoNumLockON;
@@ -151,6 +148,9 @@ namespace AME {
             barPartCount.Value = Properties.Settings.Default.MyPartCount;
             checkDispAreaNum.Checked = Properties.Settings.Default.MyDispAreaNum;
             barPartFormAlpha.Value = Properties.Settings.Default.MyPartFormAlpha;
+
+            // Apply starts disabled; the change handlers below enable it again.
+            buttonApply.Enabled = false;
 
             // Snapshot the loaded values so that OK, Apply and Cancel can later tell what changed.
             SetAutoBoot (checkAutoBoot.Checked);

@@ -84,6 +84,8 @@ namespace AME
                 Application.SetCompatibleTextRenderingDefault(false);
                 Application.Run(new SplashForm());
 
+                Properties.Settings.Default.Save();
+
                 if (Properties.Settings.Default.MyAutoNumLockOFF)
                 {
                     if (Control.IsKeyLocked(Keys.NumLock))
