@@ -53,13 +53,21 @@ namespace AME {
         private void menuOption_Click (object sender, EventArgs e) {
             if (optionDialog.Visible) {
                 optionDialog.Activate ();
-            } else {
-                optionDialog.ShowDialog ();
+            } else if (optionDialog.ShowDialog () == DialogResult.Abort) {
+                Close ();
             }
         }
 
+        /// <summary>
+        /// While the dialog is open, its modal loop is ended first and menuOption_Click closes this
+        /// form, since a close from inside that loop would not end Application.Run.
+        /// </summary>
         private void menuExit_Click (object sender, EventArgs e) {
-            Close ();
+            if (optionDialog.Visible) {
+                optionDialog.DialogResult = DialogResult.Abort;
+            } else {
+                Close ();
+            }
         }
 
         protected override void Dispose (bool disposing) {

@@ -89,7 +89,8 @@ namespace AME.Tests {
                 Field<Button> (dialog, "buttonOK").PerformClick ();
                 Assert.False (dialog.Visible);
             }),
-            (300, () => Menu ("終了")));
+            (300, () => Menu ("設定")),
+            (500, () => Menu ("終了")));
 
             Assert.True (splash.IsDisposed);
         }
