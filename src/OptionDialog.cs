@@ -234,6 +234,7 @@ namespace AME {
                 Properties.Settings.Default.MyPartFormAlpha = GetPartFormAplha ();
             }
 
+            buttonApply.Enabled = false;
             Hide ();
         }
 
@@ -278,6 +279,7 @@ namespace AME {
                 barPartFormAlpha.Value = GetPartFormAplha ();
             }
 
+            buttonApply.Enabled = false;
             Hide ();
         }
 

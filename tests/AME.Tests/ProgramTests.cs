@@ -119,6 +119,7 @@ namespace AME.Tests {
                 Assert.False (dialog.Visible);
                 Assert.False (Field<CheckBox> (dialog, "checkAutoBoot").Checked);
                 Assert.False (Settings.Default.MyAutoBoot);
+                Assert.False (apply.Enabled);
             }),
             (300, () => Menu ("設定")),
             (500, () => {
@@ -126,6 +127,7 @@ namespace AME.Tests {
                 Field<CheckBox> (dialog, "checkDispAreaNum").Checked = false;
                 Field<Button> (dialog, "buttonOK").PerformClick ();
                 Assert.False (dialog.Visible);
+                Assert.False (Field<Button> (dialog, "buttonApply").Enabled);
             }),
             (300, () => Menu ("終了")));
 
@@ -183,6 +185,10 @@ namespace AME.Tests {
             var queue = new Queue<(int delay, Action action)> (steps);
             Exception failure = null;
             Timer timer = null;
+            // Under Mono an exit from inside the dialog's modal loop ends that loop alone, so a
+            // failed step asks again until Main's own loop has ended too.
+            var exit = new Timer { Interval = 100 };
+            exit.Tick += (sender, e) => Application.Exit ();
             Action next = null;
             next = () => {
                 if (queue.Count == 0) {
@@ -198,7 +204,7 @@ namespace AME.Tests {
                     } catch (Exception ex) {
                         failure = failure ?? ex;
                         queue.Clear ();
-                        Application.Exit ();
+                        exit.Start ();
                     }
                 };
                 current.Start ();
@@ -209,6 +215,7 @@ namespace AME.Tests {
 
             queue.Clear ();
             timer.Dispose ();
+            exit.Dispose ();
             if (failure != null) {
                 ExceptionDispatchInfo.Capture (failure).Throw ();
             }
