@@ -122,7 +122,7 @@ namespace AME {
         public static void SetPartFormAlpha (int value) {
             part_win_alpha = value;
         }
-        public static int GetPartFormAplha () {
+        public static int GetPartFormAlpha () {
             return part_win_alpha;
         }
 
@@ -229,9 +229,9 @@ namespace AME {
                 Properties.Settings.Default.MyDispAreaNum = GetDispAreaNum ();
             }
 
-            if (GetPartFormAplha () != barPartFormAlpha.Value) {
+            if (GetPartFormAlpha () != barPartFormAlpha.Value) {
                 SetPartFormAlpha (barPartFormAlpha.Value);
-                Properties.Settings.Default.MyPartFormAlpha = GetPartFormAplha ();
+                Properties.Settings.Default.MyPartFormAlpha = GetPartFormAlpha ();
             }
 
             buttonApply.Enabled = false;
@@ -275,8 +275,8 @@ namespace AME {
                 checkDispAreaNum.Checked = GetDispAreaNum ();
             }
 
-            if (GetPartFormAplha () != barPartFormAlpha.Value) {
-                barPartFormAlpha.Value = GetPartFormAplha ();
+            if (GetPartFormAlpha () != barPartFormAlpha.Value) {
+                barPartFormAlpha.Value = GetPartFormAlpha ();
             }
 
             buttonApply.Enabled = false;
@@ -382,9 +382,9 @@ namespace AME {
                 Properties.Settings.Default.MyDispAreaNum = GetDispAreaNum ();
             }
 
-            if (GetPartFormAplha () != barPartFormAlpha.Value) {
+            if (GetPartFormAlpha () != barPartFormAlpha.Value) {
                 SetPartFormAlpha (barPartFormAlpha.Value);
-                Properties.Settings.Default.MyPartFormAlpha = GetPartFormAplha ();
+                Properties.Settings.Default.MyPartFormAlpha = GetPartFormAlpha ();
             }
 
             buttonApply.Enabled = false;
