@@ -26,7 +26,7 @@ namespace AME {
         private System.Windows.Forms.Label labelAccelMiddle;
         private System.Windows.Forms.Label labelAccelHigh;
         private System.Windows.Forms.Panel panelPartCount;
-        private System.Windows.Forms.Label labalPartCount3;
+        private System.Windows.Forms.Label labelPartCount3;
         private System.Windows.Forms.Label labelPartCount2;
         private System.Windows.Forms.Label labelPartCount;
         private System.Windows.Forms.Label labelPartCount1;
@@ -410,7 +410,7 @@ namespace AME {
             this.labelAlphaMiddle = new System.Windows.Forms.Label();
             this.labelPartFormAlpha = new System.Windows.Forms.Label();
             this.panelPartCount = new System.Windows.Forms.Panel();
-            this.labalPartCount3 = new System.Windows.Forms.Label();
+            this.labelPartCount3 = new System.Windows.Forms.Label();
             this.labelPartCount2 = new System.Windows.Forms.Label();
             this.labelPartCount = new System.Windows.Forms.Label();
             this.labelPartCount1 = new System.Windows.Forms.Label();
@@ -562,7 +562,7 @@ namespace AME {
             // 
             // panelPartCount
             // 
-            this.panelPartCount.Controls.Add(this.labalPartCount3);
+            this.panelPartCount.Controls.Add(this.labelPartCount3);
             this.panelPartCount.Controls.Add(this.labelPartCount2);
             this.panelPartCount.Controls.Add(this.labelPartCount);
             this.panelPartCount.Controls.Add(this.labelPartCount1);
@@ -572,14 +572,14 @@ namespace AME {
             this.panelPartCount.Size = new System.Drawing.Size(350, 67);
             this.panelPartCount.TabIndex = 6;
             // 
-            // labalPartCount3
+            // labelPartCount3
             // 
-            this.labalPartCount3.AutoSize = true;
-            this.labalPartCount3.Location = new System.Drawing.Point(324, 41);
-            this.labalPartCount3.Name = "labalPartCount3";
-            this.labalPartCount3.Size = new System.Drawing.Size(11, 12);
-            this.labalPartCount3.TabIndex = 11;
-            this.labalPartCount3.Text = "3";
+            this.labelPartCount3.AutoSize = true;
+            this.labelPartCount3.Location = new System.Drawing.Point(324, 41);
+            this.labelPartCount3.Name = "labelPartCount3";
+            this.labelPartCount3.Size = new System.Drawing.Size(11, 12);
+            this.labelPartCount3.TabIndex = 11;
+            this.labelPartCount3.Text = "3";
             // 
             // labelPartCount2
             // 
