@@ -170,17 +170,17 @@ namespace AME {
                 // would be left logically held down.
                 Native.INPUT[] inputs = new Native.INPUT[2];
                 // PRESSED
-                inputs[0].type = 1;
-                inputs[0].ki.wVk = 144; // NumLock
+                inputs[0].type = Native.INPUT_KEYBOARD;
+                inputs[0].ki.wVk = (ushort)Keys.NumLock;
                 inputs[0].ki.dwFlags = 0;
                 // RELEASED
-                inputs[1].type = 1;
-                inputs[1].ki.wVk = 144;
-                // 0x0002 marks the key-up event; the 0 on the press marks key-down.
-                inputs[1].ki.dwFlags = 0x0002;
+                inputs[1].type = Native.INPUT_KEYBOARD;
+                inputs[1].ki.wVk = (ushort)Keys.NumLock;
+                // KEYEVENTF_KEYUP marks the key-up event; the 0 on the press marks key-down.
+                inputs[1].ki.dwFlags = Native.KEYEVENTF_KEYUP;
 
                 // キーイベント送信
-                Native.SendInput (2, inputs, Marshal.SizeOf ((object)inputs[0]));
+                Native.SendInput (2, inputs, Marshal.SizeOf (inputs[0]));
             }
         }
 
